@@ -1,0 +1,10 @@
+using System.Data.Common;
+using System.Data.SQLite;
+
+
+namespace ARCHERY_TIMER
+{
+    // 主動事件定義-------------------------------------//
+    public delegate void Config_FormEventHander(string value1, string value2);
+    // 主動事件定義-------------------------------------//
+}

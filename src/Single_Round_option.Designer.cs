@@ -1,0 +1,391 @@
+namespace ARCHERY_TIMER
+{
+    partial class Single_Round_option
+    {
+        private System.Windows.Forms.Label label_Title;
+        public System.Windows.Forms.TextBox textBox_Title_name;
+        private System.Windows.Forms.Button button_Change;
+        private System.Windows.Forms.Label label_Gamename;
+        public System.Windows.Forms.Label label_Name;
+        public System.Windows.Forms.NumericUpDown numericUpDown_G_SELET_COUNT;
+        public System.Windows.Forms.NumericUpDown numericUpDown_RECORD;
+        public System.Windows.Forms.NumericUpDown numericUpDown_PREPARE;
+        public System.Windows.Forms.NumericUpDown numericUpDown_GTIME;
+        public System.Windows.Forms.NumericUpDown numericUpDown_E_ALRAM;
+        private System.Windows.Forms.Label label_RECORD;
+        private System.Windows.Forms.Label label_PREPARE;
+        private System.Windows.Forms.Label label_GTIME;
+        private System.Windows.Forms.Label label_E_ALRAM;
+        public System.Windows.Forms.ComboBox comboBox_GSELET;
+        private System.Windows.Forms.Button button_Edit;
+        private System.Windows.Forms.Button button_Cancle;
+        private System.Windows.Forms.Button button_Save;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label_NUM;
+        private System.Windows.Forms.Label label_SINARIO;
+        private System.Windows.Forms.GroupBox groupBox2;
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.label_Title = new System.Windows.Forms.Label();
+            this.textBox_Title_name = new System.Windows.Forms.TextBox();
+            this.button_Change = new System.Windows.Forms.Button();
+            this.label_Gamename = new System.Windows.Forms.Label();
+            this.label_Name = new System.Windows.Forms.Label();
+            this.numericUpDown_G_SELET_COUNT = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_RECORD = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_PREPARE = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_GTIME = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_E_ALRAM = new System.Windows.Forms.NumericUpDown();
+            this.label_RECORD = new System.Windows.Forms.Label();
+            this.label_PREPARE = new System.Windows.Forms.Label();
+            this.label_GTIME = new System.Windows.Forms.Label();
+            this.label_E_ALRAM = new System.Windows.Forms.Label();
+            this.comboBox_GSELET = new System.Windows.Forms.ComboBox();
+            this.button_Edit = new System.Windows.Forms.Button();
+            this.button_Cancle = new System.Windows.Forms.Button();
+            this.button_Save = new System.Windows.Forms.Button();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label_SINARIO = new System.Windows.Forms.Label();
+            this.label_NUM = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_G_SELET_COUNT)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_RECORD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_PREPARE)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_GTIME)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_E_ALRAM)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // label_Title
+            // 
+            this.label_Title.AutoSize = true;
+            this.label_Title.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_Title.ForeColor = System.Drawing.Color.Black;
+            this.label_Title.Location = new System.Drawing.Point(15, 23);
+            this.label_Title.Name = "label_Title";
+            this.label_Title.Size = new System.Drawing.Size(75, 24);
+            this.label_Title.TabIndex = 0;
+            this.label_Title.Text = "label1";
+            // 
+            // textBox_Title_name
+            // 
+            this.textBox_Title_name.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.textBox_Title_name.Location = new System.Drawing.Point(96, 19);
+            this.textBox_Title_name.Name = "textBox_Title_name";
+            this.textBox_Title_name.Size = new System.Drawing.Size(357, 35);
+            this.textBox_Title_name.TabIndex = 1;
+            this.textBox_Title_name.TextChanged += new System.EventHandler(this.textBox_Title_name_TextChanged);
+            // 
+            // button_Change
+            // 
+            this.button_Change.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.button_Change.Location = new System.Drawing.Point(459, 19);
+            this.button_Change.Name = "button_Change";
+            this.button_Change.Size = new System.Drawing.Size(124, 37);
+            this.button_Change.TabIndex = 2;
+            this.button_Change.Text = "button1";
+            this.button_Change.UseVisualStyleBackColor = true;
+            this.button_Change.Click += new System.EventHandler(this.button_Change_Click);
+            // 
+            // label_Gamename
+            // 
+            this.label_Gamename.AutoSize = true;
+            this.label_Gamename.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_Gamename.ForeColor = System.Drawing.Color.Black;
+            this.label_Gamename.Location = new System.Drawing.Point(15, 66);
+            this.label_Gamename.Name = "label_Gamename";
+            this.label_Gamename.Size = new System.Drawing.Size(75, 24);
+            this.label_Gamename.TabIndex = 3;
+            this.label_Gamename.Text = "label2";
+            // 
+            // label_Name
+            // 
+            this.label_Name.BackColor = System.Drawing.SystemColors.Control;
+            this.label_Name.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label_Name.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.label_Name.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_Name.Location = new System.Drawing.Point(96, 60);
+            this.label_Name.Name = "label_Name";
+            this.label_Name.Size = new System.Drawing.Size(483, 35);
+            this.label_Name.TabIndex = 4;
+            this.label_Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // numericUpDown_G_SELET_COUNT
+            // 
+            this.numericUpDown_G_SELET_COUNT.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.numericUpDown_G_SELET_COUNT.Location = new System.Drawing.Point(314, 23);
+            this.numericUpDown_G_SELET_COUNT.Name = "numericUpDown_G_SELET_COUNT";
+            this.numericUpDown_G_SELET_COUNT.Size = new System.Drawing.Size(155, 35);
+            this.numericUpDown_G_SELET_COUNT.TabIndex = 5;
+            this.numericUpDown_G_SELET_COUNT.ValueChanged += new System.EventHandler(this.numericUpDown_GSELET_ValueChanged);
+            this.numericUpDown_G_SELET_COUNT.Click += new System.EventHandler(this.numericUpDown_Iteam_Click);
+            this.numericUpDown_G_SELET_COUNT.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericUpDown_Iteam_KeyDown);
+            this.numericUpDown_G_SELET_COUNT.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Iteam_MouseDown);
+            // 
+            // numericUpDown_RECORD
+            // 
+            this.numericUpDown_RECORD.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.numericUpDown_RECORD.Location = new System.Drawing.Point(314, 69);
+            this.numericUpDown_RECORD.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+            this.numericUpDown_RECORD.Name = "numericUpDown_RECORD";
+            this.numericUpDown_RECORD.Size = new System.Drawing.Size(155, 35);
+            this.numericUpDown_RECORD.TabIndex = 6;
+            this.numericUpDown_RECORD.Click += new System.EventHandler(this.numericUpDown_Iteam_Click);
+            this.numericUpDown_RECORD.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericUpDown_Iteam_KeyDown);
+            this.numericUpDown_RECORD.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Iteam_MouseDown);
+            // 
+            // numericUpDown_PREPARE
+            // 
+            this.numericUpDown_PREPARE.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.numericUpDown_PREPARE.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            0});
+            this.numericUpDown_PREPARE.Location = new System.Drawing.Point(314, 115);
+            this.numericUpDown_PREPARE.Maximum = new decimal(new int[] {
+            65536,
+            0,
+            0,
+            0});
+            this.numericUpDown_PREPARE.Name = "numericUpDown_PREPARE";
+            this.numericUpDown_PREPARE.Size = new System.Drawing.Size(155, 35);
+            this.numericUpDown_PREPARE.TabIndex = 7;
+            this.numericUpDown_PREPARE.Click += new System.EventHandler(this.numericUpDown_Iteam_Click);
+            this.numericUpDown_PREPARE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericUpDown_Iteam_KeyDown);
+            this.numericUpDown_PREPARE.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Iteam_MouseDown);
+            // 
+            // numericUpDown_GTIME
+            // 
+            this.numericUpDown_GTIME.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.numericUpDown_GTIME.Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.numericUpDown_GTIME.Location = new System.Drawing.Point(314, 161);
+            this.numericUpDown_GTIME.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numericUpDown_GTIME.Name = "numericUpDown_GTIME";
+            this.numericUpDown_GTIME.Size = new System.Drawing.Size(155, 35);
+            this.numericUpDown_GTIME.TabIndex = 8;
+            this.numericUpDown_GTIME.Click += new System.EventHandler(this.numericUpDown_Iteam_Click);
+            this.numericUpDown_GTIME.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericUpDown_Iteam_KeyDown);
+            this.numericUpDown_GTIME.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Iteam_MouseDown);
+            // 
+            // numericUpDown_E_ALRAM
+            // 
+            this.numericUpDown_E_ALRAM.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.numericUpDown_E_ALRAM.Increment = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.numericUpDown_E_ALRAM.Location = new System.Drawing.Point(314, 207);
+            this.numericUpDown_E_ALRAM.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numericUpDown_E_ALRAM.Name = "numericUpDown_E_ALRAM";
+            this.numericUpDown_E_ALRAM.Size = new System.Drawing.Size(155, 35);
+            this.numericUpDown_E_ALRAM.TabIndex = 9;
+            this.numericUpDown_E_ALRAM.ValueChanged += new System.EventHandler(this.numericUpDown_E_ALRAM_ValueChanged);
+            this.numericUpDown_E_ALRAM.Click += new System.EventHandler(this.numericUpDown_Iteam_Click);
+            this.numericUpDown_E_ALRAM.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericUpDown_Iteam_KeyDown);
+            this.numericUpDown_E_ALRAM.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Iteam_MouseDown);
+            // 
+            // label_RECORD
+            // 
+            this.label_RECORD.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_RECORD.ForeColor = System.Drawing.Color.Black;
+            this.label_RECORD.Location = new System.Drawing.Point(19, 71);
+            this.label_RECORD.Name = "label_RECORD";
+            this.label_RECORD.Size = new System.Drawing.Size(276, 24);
+            this.label_RECORD.TabIndex = 10;
+            this.label_RECORD.Text = "label4";
+            this.label_RECORD.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label_PREPARE
+            // 
+            this.label_PREPARE.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_PREPARE.ForeColor = System.Drawing.Color.Black;
+            this.label_PREPARE.Location = new System.Drawing.Point(19, 117);
+            this.label_PREPARE.Name = "label_PREPARE";
+            this.label_PREPARE.Size = new System.Drawing.Size(276, 24);
+            this.label_PREPARE.TabIndex = 11;
+            this.label_PREPARE.Text = "label5";
+            this.label_PREPARE.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label_GTIME
+            // 
+            this.label_GTIME.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_GTIME.ForeColor = System.Drawing.Color.Black;
+            this.label_GTIME.Location = new System.Drawing.Point(19, 163);
+            this.label_GTIME.Name = "label_GTIME";
+            this.label_GTIME.Size = new System.Drawing.Size(276, 24);
+            this.label_GTIME.TabIndex = 12;
+            this.label_GTIME.Text = "label6";
+            this.label_GTIME.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label_E_ALRAM
+            // 
+            this.label_E_ALRAM.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_E_ALRAM.ForeColor = System.Drawing.Color.Black;
+            this.label_E_ALRAM.Location = new System.Drawing.Point(19, 209);
+            this.label_E_ALRAM.Name = "label_E_ALRAM";
+            this.label_E_ALRAM.Size = new System.Drawing.Size(276, 24);
+            this.label_E_ALRAM.TabIndex = 13;
+            this.label_E_ALRAM.Text = "label7";
+            this.label_E_ALRAM.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // comboBox_GSELET
+            // 
+            this.comboBox_GSELET.Enabled = false;
+            this.comboBox_GSELET.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.comboBox_GSELET.FormattingEnabled = true;
+            this.comboBox_GSELET.Location = new System.Drawing.Point(129, 26);
+            this.comboBox_GSELET.Name = "comboBox_GSELET";
+            this.comboBox_GSELET.Size = new System.Drawing.Size(166, 32);
+            this.comboBox_GSELET.TabIndex = 14;
+            this.comboBox_GSELET.SelectedIndexChanged += new System.EventHandler(this.comboBox_Iteam_SelectedIndexChanged);
+            this.comboBox_GSELET.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericUpDown_Iteam_KeyDown);
+            this.comboBox_GSELET.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Iteam_MouseDown);
+            this.comboBox_GSELET.MouseUp += new System.Windows.Forms.MouseEventHandler(this.comboBox_GSELET_MouseUp);
+            // 
+            // button_Edit
+            // 
+            this.button_Edit.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.button_Edit.Location = new System.Drawing.Point(198, 14);
+            this.button_Edit.Name = "button_Edit";
+            this.button_Edit.Size = new System.Drawing.Size(124, 37);
+            this.button_Edit.TabIndex = 15;
+            this.button_Edit.Text = "button1";
+            this.button_Edit.UseVisualStyleBackColor = true;
+            this.button_Edit.Click += new System.EventHandler(this.button_Edit_Click);
+            // 
+            // button_Cancle
+            // 
+            this.button_Cancle.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.button_Cancle.Location = new System.Drawing.Point(329, 14);
+            this.button_Cancle.Name = "button_Cancle";
+            this.button_Cancle.Size = new System.Drawing.Size(124, 37);
+            this.button_Cancle.TabIndex = 16;
+            this.button_Cancle.Text = "button1";
+            this.button_Cancle.UseVisualStyleBackColor = true;
+            this.button_Cancle.Click += new System.EventHandler(this.button_Cancle_Click);
+            // 
+            // button_Save
+            // 
+            this.button_Save.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.button_Save.Location = new System.Drawing.Point(459, 14);
+            this.button_Save.Name = "button_Save";
+            this.button_Save.Size = new System.Drawing.Size(124, 37);
+            this.button_Save.TabIndex = 17;
+            this.button_Save.Text = "button1";
+            this.button_Save.UseVisualStyleBackColor = true;
+            this.button_Save.Click += new System.EventHandler(this.button_Save_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.label_SINARIO);
+            this.groupBox1.Controls.Add(this.label_NUM);
+            this.groupBox1.Controls.Add(this.comboBox_GSELET);
+            this.groupBox1.Controls.Add(this.numericUpDown_G_SELET_COUNT);
+            this.groupBox1.Controls.Add(this.numericUpDown_RECORD);
+            this.groupBox1.Controls.Add(this.numericUpDown_PREPARE);
+            this.groupBox1.Controls.Add(this.numericUpDown_GTIME);
+            this.groupBox1.Controls.Add(this.label_E_ALRAM);
+            this.groupBox1.Controls.Add(this.numericUpDown_E_ALRAM);
+            this.groupBox1.Controls.Add(this.label_GTIME);
+            this.groupBox1.Controls.Add(this.label_RECORD);
+            this.groupBox1.Controls.Add(this.label_PREPARE);
+            this.groupBox1.Location = new System.Drawing.Point(4, 168);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(589, 276);
+            this.groupBox1.TabIndex = 18;
+            this.groupBox1.TabStop = false;
+            // 
+            // label_SINARIO
+            // 
+            this.label_SINARIO.AutoSize = true;
+            this.label_SINARIO.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold);
+            this.label_SINARIO.ForeColor = System.Drawing.Color.Black;
+            this.label_SINARIO.Location = new System.Drawing.Point(504, 213);
+            this.label_SINARIO.Name = "label_SINARIO";
+            this.label_SINARIO.Size = new System.Drawing.Size(61, 19);
+            this.label_SINARIO.TabIndex = 16;
+            this.label_SINARIO.Text = "label4";
+            this.label_SINARIO.Visible = false;
+            this.label_SINARIO.Click += new System.EventHandler(this.label_SINARIO_Click);
+            // 
+            // label_NUM
+            // 
+            this.label_NUM.AutoSize = true;
+            this.label_NUM.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold);
+            this.label_NUM.ForeColor = System.Drawing.Color.Black;
+            this.label_NUM.Location = new System.Drawing.Point(504, 177);
+            this.label_NUM.Name = "label_NUM";
+            this.label_NUM.Size = new System.Drawing.Size(61, 19);
+            this.label_NUM.TabIndex = 15;
+            this.label_NUM.Text = "label4";
+            this.label_NUM.Visible = false;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.textBox_Title_name);
+            this.groupBox2.Controls.Add(this.label_Title);
+            this.groupBox2.Controls.Add(this.button_Change);
+            this.groupBox2.Controls.Add(this.label_Gamename);
+            this.groupBox2.Controls.Add(this.label_Name);
+            this.groupBox2.Location = new System.Drawing.Point(4, 57);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(589, 105);
+            this.groupBox2.TabIndex = 19;
+            this.groupBox2.TabStop = false;
+            // 
+            // Single_Round_option
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.button_Save);
+            this.Controls.Add(this.button_Cancle);
+            this.Controls.Add(this.button_Edit);
+            this.Name = "Single_Round_option";
+            this.Size = new System.Drawing.Size(601, 447);
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_G_SELET_COUNT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_RECORD)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_PREPARE)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_GTIME)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_E_ALRAM)).EndInit();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+    }
+}
