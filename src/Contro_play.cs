@@ -86,8 +86,12 @@ namespace ARCHERY_TIMER
 
         void Initload()
         {
-
-            
+            // What the displays raise goes on to the main window as Contro_playEvent.
+            playGame_Single_Round1.PlayGame_Single_RoundEvent += new PlayGame_Single_RoundEventHander(Text_Notyfi);
+            playGame_Single_Relieve_option1.PlayGame_Single_Relieve_optionEvent += new PlayGame_Single_Relieve_optionEventHander(Text_Notyfi);
+            playGame_Single_Round_AB_option1.PlayGame_Single_Round_AB_optionEvent += new PlayGame_Single_Round_AB_optionEventHander(Text_Notyfi);
+            playGame_Group_option1.PlayGame_Group_optionEvent += new PlayGame_Group_optionEventHander(Text_Notyfi);
+            playGame_National_option1.PlayGame_National_optionEvent += new PlayGame_National_optionEventHander(Text_Notyfi);
         }
 
         /// <summary>

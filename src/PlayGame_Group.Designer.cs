@@ -45,6 +45,10 @@ namespace ARCHERY_TIMER
         private System.Windows.Forms.GroupBox groupBox4;
         public System.Windows.Forms.Label label_Game_count_A;
         public System.Windows.Forms.Label label_Game_A;
+        public System.Windows.Forms.Label label_Redy;
+        public System.Windows.Forms.Label label_Redy_count;
+        public System.Windows.Forms.Label label_Game;
+        public System.Windows.Forms.Label label_Game_count;
 
         /// <summary> 
         /// 사용 중인 모든 리소스를 정리합니다.
@@ -106,6 +110,10 @@ namespace ARCHERY_TIMER
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.label_Game_count_A = new System.Windows.Forms.Label();
             this.label_Game_A = new System.Windows.Forms.Label();
+            this.label_Redy = new System.Windows.Forms.Label();
+            this.label_Redy_count = new System.Windows.Forms.Label();
+            this.label_Game = new System.Windows.Forms.Label();
+            this.label_Game_count = new System.Windows.Forms.Label();
             this.groupBox5.SuspendLayout();
             this.groupBox9.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -160,6 +168,7 @@ namespace ARCHERY_TIMER
             this.button_Edit.TabIndex = 89;
             this.button_Edit.Text = "편집";
             this.button_Edit.UseVisualStyleBackColor = true;
+            this.button_Edit.Click += new System.EventHandler(this.button_Edit_Click);
             // 
             // label_B
             // 
@@ -192,9 +201,12 @@ namespace ARCHERY_TIMER
             this.button_Back.TabIndex = 88;
             this.button_Back.Text = "<";
             this.button_Back.UseVisualStyleBackColor = true;
+            this.button_Back.Click += new System.EventHandler(this.button_Back_Click);
             // 
             // groupBox5
             // 
+            this.groupBox5.Controls.Add(this.label_Game_count);
+            this.groupBox5.Controls.Add(this.label_Game);
             this.groupBox5.Controls.Add(this.label_Game_count_B);
             this.groupBox5.Controls.Add(this.label_Game_B);
             this.groupBox5.Location = new System.Drawing.Point(600, 86);
@@ -279,6 +291,7 @@ namespace ARCHERY_TIMER
             this.button_Option_Message.TabIndex = 7;
             this.button_Option_Message.Text = "button11";
             this.button_Option_Message.UseVisualStyleBackColor = true;
+            this.button_Option_Message.Click += new System.EventHandler(this.button_Option_Message_Click);
             // 
             // button_Option_Shoot_ex
             // 
@@ -289,6 +302,7 @@ namespace ARCHERY_TIMER
             this.button_Option_Shoot_ex.TabIndex = 6;
             this.button_Option_Shoot_ex.Text = "button10";
             this.button_Option_Shoot_ex.UseVisualStyleBackColor = true;
+            this.button_Option_Shoot_ex.Click += new System.EventHandler(this.button_Option_Shoot_ex_Click);
             // 
             // button_Option_Shootoff
             // 
@@ -298,6 +312,7 @@ namespace ARCHERY_TIMER
             this.button_Option_Shootoff.TabIndex = 5;
             this.button_Option_Shootoff.Text = "button9";
             this.button_Option_Shootoff.UseVisualStyleBackColor = true;
+            this.button_Option_Shootoff.Click += new System.EventHandler(this.button_Option_Shootoff_Click);
             // 
             // button_Option_Gameover
             // 
@@ -307,6 +322,7 @@ namespace ARCHERY_TIMER
             this.button_Option_Gameover.TabIndex = 4;
             this.button_Option_Gameover.Text = "button8";
             this.button_Option_Gameover.UseVisualStyleBackColor = true;
+            this.button_Option_Gameover.Click += new System.EventHandler(this.button_Option_Gameover_Click);
             // 
             // button_Option_Redy
             // 
@@ -316,6 +332,7 @@ namespace ARCHERY_TIMER
             this.button_Option_Redy.TabIndex = 3;
             this.button_Option_Redy.Text = "button7";
             this.button_Option_Redy.UseVisualStyleBackColor = true;
+            this.button_Option_Redy.Click += new System.EventHandler(this.button_Option_Redy_Click);
             // 
             // groupBox1
             // 
@@ -499,6 +516,8 @@ namespace ARCHERY_TIMER
             // 
             // groupBox4
             // 
+            this.groupBox4.Controls.Add(this.label_Redy_count);
+            this.groupBox4.Controls.Add(this.label_Redy);
             this.groupBox4.Controls.Add(this.label_Game_count_A);
             this.groupBox4.Controls.Add(this.label_Game_A);
             this.groupBox4.Location = new System.Drawing.Point(119, 88);
@@ -529,6 +548,52 @@ namespace ARCHERY_TIMER
             this.label_Game_A.TabIndex = 6;
             this.label_Game_A.Text = "label6";
             this.label_Game_A.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label_Redy_count
+            // 
+            this.label_Redy_count.BackColor = System.Drawing.Color.Black;
+            this.label_Redy_count.Font = new System.Drawing.Font("굴림", 55F, System.Drawing.FontStyle.Bold);
+            this.label_Redy_count.ForeColor = System.Drawing.Color.Yellow;
+            this.label_Redy_count.Location = new System.Drawing.Point(6, 47);
+            this.label_Redy_count.Name = "label_Redy_count";
+            this.label_Redy_count.Size = new System.Drawing.Size(186, 80);
+            this.label_Redy_count.TabIndex = 7;
+            this.label_Redy_count.Text = "0";
+            this.label_Redy_count.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label_Redy
+            // 
+            this.label_Redy.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.label_Redy.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_Redy.Location = new System.Drawing.Point(6, 11);
+            this.label_Redy.Name = "label_Redy";
+            this.label_Redy.Size = new System.Drawing.Size(186, 26);
+            this.label_Redy.TabIndex = 6;
+            this.label_Redy.Text = "";
+            this.label_Redy.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label_Game_count
+            // 
+            this.label_Game_count.BackColor = System.Drawing.Color.Black;
+            this.label_Game_count.Font = new System.Drawing.Font("굴림", 55F, System.Drawing.FontStyle.Bold);
+            this.label_Game_count.ForeColor = System.Drawing.Color.Yellow;
+            this.label_Game_count.Location = new System.Drawing.Point(6, 47);
+            this.label_Game_count.Name = "label_Game_count";
+            this.label_Game_count.Size = new System.Drawing.Size(186, 80);
+            this.label_Game_count.TabIndex = 7;
+            this.label_Game_count.Text = "0";
+            this.label_Game_count.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label_Game
+            // 
+            this.label_Game.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.label_Game.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.label_Game.Location = new System.Drawing.Point(6, 11);
+            this.label_Game.Name = "label_Game";
+            this.label_Game.Size = new System.Drawing.Size(186, 26);
+            this.label_Game.TabIndex = 6;
+            this.label_Game.Text = "";
+            this.label_Game.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // PlayGame_Group
             // 

@@ -118,8 +118,8 @@ namespace ARCHERY_TIMER
 
         private void button_Change_Click(object sender, EventArgs e)
         {
-            // The second argument "2" lets the host tell this apart from Save's "1".
-            Text_Notyfi("SAVE", "2");
+            // Saves like SAVE, with this panel's format code "1", but leaves the lock as it is.
+            Text_Notyfi("SAVE", "1");
         }
 
         public void SaveData(string fileName)

@@ -31,7 +31,6 @@ namespace ARCHERY_TIMER
         /// The first argument is a command word, "SAVE" or "MODYFI"; this control always sends "3"
         /// as the second.
         /// </summary>
-        public delegate void single_Round_AB_optionEventHander(string Comtype, string value);
         public event single_Round_AB_optionEventHander single_Round_AB_optionEvent;
 
 
