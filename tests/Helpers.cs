@@ -61,14 +61,15 @@ namespace ARCHERY_TIMER.Tests
         }
 
         /// <summary>
-        /// GAME frames as "group count colour buzzer", e.g. "0 12 G 1".
+        /// GAME frames as "group count colour signals round", e.g. "0 12 G 1 A1".
         /// </summary>
         public List<string> Games()
         {
             List<string> games = new List<string>();
             foreach (byte[] frame in Frames())
                 if (frame[1] == 0x44)
-                    games.Add(string.Format("{0} {1} {2} {3}", (char)frame[2], System.Text.Encoding.ASCII.GetString(frame, 3, 3).Trim(), (char)frame[12], frame[13]));
+                    games.Add(string.Format("{0} {1} {2} {3} {4}{5}", (char)frame[2], System.Text.Encoding.ASCII.GetString(frame, 3, 3).Trim(),
+                        (char)frame[12], frame[13], ((char)frame[10]).ToString().Trim(), frame[11]));
             return games;
         }
 
@@ -81,6 +82,7 @@ namespace ARCHERY_TIMER.Tests
 
     static class UI
     {
+
         /// <summary>
         /// Runs the message loop until the condition holds; false after the time-out.
         /// </summary>
@@ -158,6 +160,27 @@ namespace ARCHERY_TIMER.Tests
                 row.SubItems[int.Parse(cells[i])].Text = cells[i + 1];
             main.list_DtailView1.Set_List(main.listView_Game, row.Index);
             return row;
+        }
+
+        /// <summary>
+        /// A click on a control that has no PerformClick, such as a label.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// A new main window with its serial port on the scoreboard, and a game on the display.
+        /// </summary>
+        public static Form1 Play(Scoreboard board, string type_label, params string[] cells)
+        {
+            Form1 main = Main();
+            Serial.SPOpen(board.Path, "9600");
+            Game(main, type_label, cells);
+            Go(main);
+            board.Frames();
+            return main;
         }
 
         public static void Go(Form1 main)
