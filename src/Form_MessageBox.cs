@@ -63,7 +63,7 @@ namespace ARCHERY_TIMER
             Color[] colors = { Color.Red, Color.Green, Color.Yellow };
             for (int i = 0; i < colors.Length; i++)
             {
-                Button button = new Button { Text = colors[i].Name, ForeColor = colors[i], BackColor = Color.Black, Location = new Point(12 + 90 * i, 122), Size = new Size(80, 32) };
+                Button button = new Button { Name = "button_" + colors[i].Name, Text = colors[i].Name, ForeColor = colors[i], BackColor = Color.Black, Location = new Point(12 + 90 * i, 122), Size = new Size(80, 32) };
                 button.Click += new EventHandler(this.button_Color_Click);
                 this.Controls.Add(button);
             }
