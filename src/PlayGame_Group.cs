@@ -39,11 +39,11 @@ namespace ARCHERY_TIMER
             public string Status;
             public int Seconds;
             public Label Label;
-            public string Side;
-            public string Round;
-            public Label Light;
-            public int Warn;
-            public int Signals;
+            public string Side;     // null: one line; "A" or "B": the clock of a five-argument GAME frame
+            public string Round;    // label_Round_count while it runs; null keeps it
+            public Label Light;     // label_Change_1 or _2, lit while it runs
+            public int Warn;        // yellow from this many seconds left; 0 for none
+            public int Signals;     // carried by its first frame
             public bool Wait;
         }
 
