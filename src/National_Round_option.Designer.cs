@@ -72,17 +72,17 @@ namespace ARCHERY_TIMER
             // label_Title
             // 
             this.label_Title.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label_Title.Location = new System.Drawing.Point(15, 23);
+            this.label_Title.Location = new System.Drawing.Point(15, 20);
             this.label_Title.Name = "label_Title";
-            this.label_Title.Size = new System.Drawing.Size(75, 24);
+            this.label_Title.Size = new System.Drawing.Size(90, 32);
             this.label_Title.TabIndex = 0;
             // 
             // label_Gamename
             // 
             this.label_Gamename.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label_Gamename.Location = new System.Drawing.Point(15, 63);
+            this.label_Gamename.Location = new System.Drawing.Point(15, 64);
             this.label_Gamename.Name = "label_Gamename";
-            this.label_Gamename.Size = new System.Drawing.Size(75, 24);
+            this.label_Gamename.Size = new System.Drawing.Size(90, 32);
             this.label_Gamename.TabIndex = 3;
             // 
             // label_Name
@@ -127,9 +127,9 @@ namespace ARCHERY_TIMER
             // label_PREPARE
             // 
             this.label_PREPARE.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label_PREPARE.Location = new System.Drawing.Point(38, 31);
+            this.label_PREPARE.Location = new System.Drawing.Point(38, 29);
             this.label_PREPARE.Name = "label_PREPARE";
-            this.label_PREPARE.Size = new System.Drawing.Size(261, 24);
+            this.label_PREPARE.Size = new System.Drawing.Size(261, 32);
             this.label_PREPARE.TabIndex = 11;
             this.label_PREPARE.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -147,9 +147,9 @@ namespace ARCHERY_TIMER
             // label_GTIME
             // 
             this.label_GTIME.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label_GTIME.Location = new System.Drawing.Point(38, 72);
+            this.label_GTIME.Location = new System.Drawing.Point(38, 70);
             this.label_GTIME.Name = "label_GTIME";
-            this.label_GTIME.Size = new System.Drawing.Size(261, 24);
+            this.label_GTIME.Size = new System.Drawing.Size(261, 32);
             this.label_GTIME.TabIndex = 12;
             this.label_GTIME.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -167,9 +167,9 @@ namespace ARCHERY_TIMER
             // label_CHANGE_TIME
             // 
             this.label_CHANGE_TIME.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label_CHANGE_TIME.Location = new System.Drawing.Point(38, 113);
+            this.label_CHANGE_TIME.Location = new System.Drawing.Point(38, 111);
             this.label_CHANGE_TIME.Name = "label_CHANGE_TIME";
-            this.label_CHANGE_TIME.Size = new System.Drawing.Size(261, 24);
+            this.label_CHANGE_TIME.Size = new System.Drawing.Size(261, 32);
             this.label_CHANGE_TIME.TabIndex = 13;
             this.label_CHANGE_TIME.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -186,9 +186,9 @@ namespace ARCHERY_TIMER
             // label_SET
             // 
             this.label_SET.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label_SET.Location = new System.Drawing.Point(38, 154);
+            this.label_SET.Location = new System.Drawing.Point(38, 152);
             this.label_SET.Name = "label_SET";
-            this.label_SET.Size = new System.Drawing.Size(261, 24);
+            this.label_SET.Size = new System.Drawing.Size(261, 32);
             this.label_SET.TabIndex = 14;
             this.label_SET.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -205,9 +205,9 @@ namespace ARCHERY_TIMER
             // label_SHOOT_COUNT
             // 
             this.label_SHOOT_COUNT.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label_SHOOT_COUNT.Location = new System.Drawing.Point(38, 195);
+            this.label_SHOOT_COUNT.Location = new System.Drawing.Point(38, 193);
             this.label_SHOOT_COUNT.Name = "label_SHOOT_COUNT";
-            this.label_SHOOT_COUNT.Size = new System.Drawing.Size(261, 24);
+            this.label_SHOOT_COUNT.Size = new System.Drawing.Size(261, 32);
             this.label_SHOOT_COUNT.TabIndex = 15;
             this.label_SHOOT_COUNT.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
