@@ -938,7 +938,7 @@ namespace ARCHERY_TIMER
                         listView_Sub1.Columns.Add("", 50, HorizontalAlignment.Center);
                         listView_Sub1.Columns.Add("TYPE", 70, HorizontalAlignment.Center);
                         listView_Sub1.Columns.Add("ROUND", 70, HorizontalAlignment.Center);
-                        listView_Sub1.Columns.Add("OnLONLINEine", 70, HorizontalAlignment.Center);
+                        listView_Sub1.Columns.Add("ONLINE", 70, HorizontalAlignment.Center);
                         listView_Sub1.Columns.Add("GAME", 70, HorizontalAlignment.Center);
                         listView_Sub1.Columns.Add("--", 70, HorizontalAlignment.Center);
                         listView_Sub1.Columns.Add("RND", 70, HorizontalAlignment.Center);
