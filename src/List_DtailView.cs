@@ -804,6 +804,11 @@ namespace ARCHERY_TIMER
 
             // The format code in cell 2 is text and chooses the branch below.
             var gametype = (liv.Items[selectNum].SubItems[2].Text);
+            // The fields the panels share are written from the row itself, because a panel that
+            // already shows the row's value raises no ValueChanged to write them.
+            Data.End_Alarm_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[11].Text);
+            Data.Change_Count = Convert.ToInt16(liv.Items[selectNum].SubItems[12].Text);
+            Data.Change_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[13].Text);
 
             Color gcolor = new Color();
 
@@ -1270,6 +1275,10 @@ namespace ARCHERY_TIMER
             {
                 return;
             }
+            // The shared fields come from the row, as in the other overload.
+            Data.End_Alarm_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[11].Text);
+            Data.Change_Count = Convert.ToInt16(liv.Items[selectNum].SubItems[12].Text);
+            Data.Change_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[13].Text);
                 
             Color gcolor = new Color();
 

@@ -73,6 +73,28 @@ namespace ARCHERY_TIMER.Tests
         }
 
         [Fact]
+        public void A_game_loaded_after_another_format_runs_its_own_turn_count()
+        {
+            using (Scoreboard board = new Scoreboard())
+            {
+                // An Individual Final of 2 turns each, then a Team Final of 1; the first selected again.
+                Form1 main = UI.Main();
+                Serial.SPOpen(board.Path, "9600");
+                UI.Game(main, "label_B", "8", "1", "9", "1", "10", "1", "12", "2", "13", "0");
+                UI.Game(main, "label_D", "8", "1", "9", "1", "10", "1", "12", "1", "13", "0");
+                main.listView_Game.Items[0].Selected = true;
+                Application.DoEvents();
+                UI.Go(main);
+                board.Frames();
+
+                PlayGame_Group display = main.contro_play1.playGame_Single_Relieve_option1;
+                display.button_Start.PerformClick();
+                Assert.True(UI.Pump(() => display.label_Status.Text == "END"));
+                Assert.Equal(4, board.Games().FindAll(game => game.Contains(" G 1 ")).Count);
+            }
+        }
+
+        [Fact]
         public void National_Top_Round_shoots_the_sets_shots_with_a_wait_between()
         {
             using (Scoreboard board = new Scoreboard())
