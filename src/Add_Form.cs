@@ -60,14 +60,14 @@ namespace ARCHERY_TIMER
             // preselected.
             if(a > 0)
             {
-                textBox_item.Text = strname.Replace("Single Round", "");
+                textBox_item.Text = strname.Replace(" Single Round", "");
                 Set_ClickColor(label_A);
                 clicknum = 1;
             }
             a = strname.IndexOf("Individual Final Round");
             if (a > 0)
             {
-                textBox_item.Text = strname.Replace("Individual Final Round", "");
+                textBox_item.Text = strname.Replace(" Individual Final Round", "");
                 Set_ClickColor(label_B);
                 clicknum = 2;
             }
@@ -76,21 +76,21 @@ namespace ARCHERY_TIMER
             a = strname.IndexOf("Single Round A/B");
             if (a > 0)
             {
-                textBox_item.Text = strname.Replace("Single Round A/B", "");
+                textBox_item.Text = strname.Replace(" Single Round A/B", "");
                 Set_ClickColor(label_C);
                 clicknum = 3;
             }
             a = strname.IndexOf("Team Final Round");
             if (a > 0)
             {
-                textBox_item.Text = strname.Replace("Team Final Round", "");
+                textBox_item.Text = strname.Replace(" Team Final Round", "");
                 Set_ClickColor(label_D);
                 clicknum = 4;
             }
             a = strname.IndexOf("National Top Round");
             if (a > 0)
             {
-                textBox_item.Text = strname.Replace("National Top Round", "");
+                textBox_item.Text = strname.Replace(" National Top Round", "");
                 Set_ClickColor(label_E);
                 clicknum = 5;
             }

@@ -422,7 +422,7 @@ namespace ARCHERY_TIMER
                     playGame_National_option1.button_Option_Redy.Text = "Ready";
                     playGame_National_option1.button_Option_Gameover.Text = "Stop";
                     if (Data.subgame == "Shoot Off")
-                        playGame_National_option1.button_Option_Shootoff.Text = playGame_Single_Relieve_option1.button_Option_Shootoff.Text = "Shoot Off X";
+                        playGame_National_option1.button_Option_Shootoff.Text = "Shoot Off X";
                     else
                         playGame_National_option1.button_Option_Shootoff.Text = "Shoot Off";
 

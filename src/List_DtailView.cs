@@ -806,9 +806,9 @@ namespace ARCHERY_TIMER
             var gametype = (liv.Items[selectNum].SubItems[2].Text);
             // The fields the panels share are written from the row itself, because a panel that
             // already shows the row's value raises no ValueChanged to write them.
-            Data.End_Alarm_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[11].Text);
+            Data.End_Alarm_Time = Convert.ToInt32(liv.Items[selectNum].SubItems[11].Text);
             Data.Change_Count = Convert.ToInt16(liv.Items[selectNum].SubItems[12].Text);
-            Data.Change_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[13].Text);
+            Data.Change_Time = Convert.ToInt32(liv.Items[selectNum].SubItems[13].Text);
 
             Color gcolor = new Color();
 
@@ -991,8 +991,8 @@ namespace ARCHERY_TIMER
                         single_Round_AB_option1.numericUpDown_RECORD.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[8].Text);                   //round count
                         single_Round_AB_option1.numericUpDown_PREPARE.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[9].Text);                 //prepare time
                         single_Round_AB_option1.numericUpDown_GTIME.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[10].Text);                    //on line time
-                        single_Round_AB_option1.numericUpDown_E_ALRAM.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[11].Text);                  //shot time sen
-                        single_Round_AB_option1.numericUpDown_CHANGE_TIME.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[13].Text);             //change time
+                        single_Round_AB_option1.numericUpDown_E_ALRAM.Value = Convert.ToInt32(liv.Items[selectNum].SubItems[11].Text);                  //shot time sen
+                        single_Round_AB_option1.numericUpDown_CHANGE_TIME.Value = Convert.ToInt32(liv.Items[selectNum].SubItems[13].Text);             //change time
                         single_Round_AB_option1.textBox_Title_name.Text = name;
 
 
@@ -1276,9 +1276,9 @@ namespace ARCHERY_TIMER
                 return;
             }
             // The shared fields come from the row, as in the other overload.
-            Data.End_Alarm_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[11].Text);
+            Data.End_Alarm_Time = Convert.ToInt32(liv.Items[selectNum].SubItems[11].Text);
             Data.Change_Count = Convert.ToInt16(liv.Items[selectNum].SubItems[12].Text);
-            Data.Change_Time = Convert.ToInt16(liv.Items[selectNum].SubItems[13].Text);
+            Data.Change_Time = Convert.ToInt32(liv.Items[selectNum].SubItems[13].Text);
                 
             Color gcolor = new Color();
 
@@ -1452,8 +1452,8 @@ namespace ARCHERY_TIMER
                         single_Round_AB_option1.numericUpDown_RECORD.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[8].Text);                //round count
                         single_Round_AB_option1.numericUpDown_PREPARE.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[9].Text);               //prepare time
                         single_Round_AB_option1.numericUpDown_GTIME.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[10].Text);                  //on line time
-                        single_Round_AB_option1.numericUpDown_E_ALRAM.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[11].Text);                //shot time sen
-                        single_Round_AB_option1.numericUpDown_CHANGE_TIME.Value = Convert.ToInt16(liv.Items[selectNum].SubItems[13].Text);            //change time
+                        single_Round_AB_option1.numericUpDown_E_ALRAM.Value = Convert.ToInt32(liv.Items[selectNum].SubItems[11].Text);                //shot time sen
+                        single_Round_AB_option1.numericUpDown_CHANGE_TIME.Value = Convert.ToInt32(liv.Items[selectNum].SubItems[13].Text);            //change time
                         single_Round_AB_option1.textBox_Title_name.Text = liv.Items[selectNum].SubItems[16].Text;
 
 

@@ -173,8 +173,9 @@ namespace ARCHERY_TIMER
                 }
                 else
                 {
-                    // A line feed writes no byte, so line breaks take no cell in the text part.
-                    if( Ascii == 10)
+                    // A line feed, or any other single-byte character that is not printable (such
+                    // as a tab), writes no byte, so it takes no cell in the text part.
+                    if( Ascii >= 0)
                     {
 
                     }
@@ -219,6 +220,8 @@ namespace ARCHERY_TIMER
                 if (fnQAscii(Ascii))
                 {
                     j++;
+                    // A color other than red, green or yellow takes the last color seen.
+                    StrMsgArray[j] = defColor;
                     // Colors are read by selecting each character of the second box, which moves
                     // that control's selection. Index i is used as is, so both boxes must hold the
                     // same text.
@@ -244,11 +247,12 @@ namespace ARCHERY_TIMER
                 else
                 {
                     // A double-byte character gets two color bytes to match its two text bytes. A
-                    // line feed is undone by the j-- below, matching the first pass.
+                    // line feed or other single-byte character is undone by the j-- below,
+                    // matching the first pass.
                     j++;
                     orignal.SelectionStart = i;
                     orignal.SelectionLength = 1;
-                    if ( Ascii == 10)
+                    if ( Ascii >= 0)
                     {
                         j--;
                     }
@@ -275,6 +279,12 @@ namespace ARCHERY_TIMER
                             StrMsgArray[j] = 0x59;
                             j++;
                             StrMsgArray[j] = 0x59;
+                        }
+                        if (orignal.SelectionColor != Color.Red && orignal.SelectionColor != Color.Green && orignal.SelectionColor != Color.Yellow)
+                        {
+                            StrMsgArray[j] = defColor;
+                            j++;
+                            StrMsgArray[j] = defColor;
                         }
                     }
                         

@@ -58,13 +58,13 @@ namespace ARCHERY_TIMER {
             } catch { return false; }
         }
         internal static bool SPOpen(string port, string baud) {
-            // Stored before the try so failure and later close messages still name this port and
-            // speed.
-            PORT = port;
-            BAUD = baud;
             try {
-                // The old port is closed before its instance is replaced.
+                // The old port is closed before its instance is replaced, and its close message
+                // names it; this port and speed are stored after that, so failure and later close
+                // messages name them.
                 SPClose();
+                PORT = port;
+                BAUD = baud;
                 // A non-numeric speed throws here and is reported as "Erro".
                 m_SerialPort = new SerialPort(PORT, Convert.ToInt32(BAUD));
                 m_SerialPort.Encoding = System.Text.Encoding.Default;

@@ -27,6 +27,9 @@ namespace ARCHERY_TIMER
         private System.ComponentModel.IContainer components = null;
         public void Initload()
         {
+            // The window handle exists before the first tick, so the ticks reach the label
+            // through Invoke.
+            CreateHandle();
             Redy_Timer = new System.Threading.Timer(Redy_Timer_Tick, null, 100, Timeout.Infinite);
             // Overrides the 100 ms start, so the first tick fires at once and then every 1000 ms.
             Redy_Timer.Change(0, 1000);
@@ -91,6 +94,8 @@ namespace ARCHERY_TIMER
             {
                 components.Dispose();
             }
+            // No tick comes after the form is gone.
+            Redy_Timer.Dispose();
             base.Dispose(disposing);
         }
 

@@ -206,16 +206,12 @@ namespace ARCHERY_TIMER
 
         private void numericUpDown_CHANGE_TIME_ValueChanged(object sender, EventArgs e)
         {
-            // Convert.ToInt16 accepts at most 32767, but this box allows up to 65535, so a value
-            // such as 40000 throws OverflowException here.
-            Data.Change_Time = Convert.ToInt16(numericUpDown_CHANGE_TIME.Value);
+            Data.Change_Time = Convert.ToInt32(numericUpDown_CHANGE_TIME.Value);
         }
 
         private void numericUpDown_E_ALRAM_ValueChanged(object sender, EventArgs e)
         {
-            // This has the same Int16 limit against a maximum of 65535; with steps of 10, the box
-            // reaches 32770 after 3277 clicks and the conversion throws.
-            Data.End_Alarm_Time = Convert.ToInt16(numericUpDown_E_ALRAM.Value);
+            Data.End_Alarm_Time = Convert.ToInt32(numericUpDown_E_ALRAM.Value);
         }
 
         private void textBox_Title_name_TextChanged(object sender, EventArgs e)

@@ -36,13 +36,13 @@ namespace ARCHERY_TIMER.Tests
             UI.Add(main, "Indoor", "label_B");
             main.button_Modify.PerformClick();
             Add_Form modify = UI.Open<Add_Form>();
-            Assert.Equal("Indoor ", UI.Find<TextBox>(modify, "textBox_item").Text);
+            Assert.Equal("Indoor", UI.Find<TextBox>(modify, "textBox_item").Text);
 
             UI.Call(modify, "label_D_MouseDown", null, null);
             UI.Find<Button>(modify, "button_Yes").PerformClick();
 
             ListViewItem row = main.listView_Game.Items[0];
-            Assert.Equal(new[] { "Indoor  Team Final Round", "4" }, new[] { row.SubItems[0].Text, row.SubItems[2].Text });
+            Assert.Equal(new[] { "Indoor Team Final Round", "4" }, new[] { row.SubItems[0].Text, row.SubItems[2].Text });
             Assert.True(UI.Find<Control>(main, "group_Relieve_option1").Visible);
         }
 
@@ -113,6 +113,24 @@ namespace ARCHERY_TIMER.Tests
 
             ListViewItem row = main.listView_Game.Items[0];
             Assert.Equal(new[] { "1", "4", "10", "240", "0", "0" }, new[] { row.SubItems[2].Text, row.SubItems[8].Text, row.SubItems[9].Text, row.SubItems[10].Text, row.SubItems[12].Text, row.SubItems[13].Text });
+        }
+
+        [Fact]
+        public void Single_Round_AB_SAVE_keeps_a_wait_and_warning_above_32767_when_the_row_loads_again()
+        {
+            Form1 main = UI.Main();
+            UI.Add(main, "Test", "label_C");
+            Control panel = UI.Find<Control>(main, "single_Round_AB_option1");
+
+            UI.Find<Button>(panel, "button_Edit").PerformClick();
+            UI.Find<NumericUpDown>(panel, "numericUpDown_CHANGE_TIME").Value = 40000;
+            UI.Find<NumericUpDown>(panel, "numericUpDown_E_ALRAM").Value = 40000;
+            UI.Find<Button>(panel, "button_Save").PerformClick();
+
+            Assert.Equal(new[] { "40000", "40000" }, new[] { main.listView_Game.Items[0].SubItems[11].Text, main.listView_Game.Items[0].SubItems[13].Text });
+            Assert.Equal(40000, Data.Change_Time);
+            Assert.Equal(40000, Data.End_Alarm_Time);
+            Assert.Equal(40000, UI.Find<NumericUpDown>(panel, "numericUpDown_CHANGE_TIME").Value);
         }
 
         [Fact]

@@ -51,5 +51,20 @@ namespace ARCHERY_TIMER.Tests
             Assert.Equal(new byte[] { 0x02, 0x54, 0x30, 0x32, (byte)'A', (byte)'B', (byte)'C', 0x47, 0x47, 0x59 }, frame.Take(10).ToArray());
             Assert.Equal(0x03, frame[frame.Length - 1]);
         }
+
+        [Fact]
+        public void Text_frame_skips_a_tab_and_sends_black_as_the_default_red()
+        {
+            RichTextBox box = new RichTextBox { Text = "A\tBC" };
+            box.Select(0, 1);
+            box.SelectionColor = Color.Black;
+            box.Select(1, 3);
+            box.SelectionColor = Color.Green;
+
+            byte[] frame = new OpcodeClass().Set_TEXT(box, box, 0x31);
+
+            // Black, before any colour is seen, takes red.
+            Assert.Equal(new byte[] { (byte)'A', (byte)'B', (byte)'C', 0x52, 0x47, 0x47 }, frame.Skip(4).Take(6).ToArray());
+        }
     }
 }
