@@ -82,7 +82,6 @@ namespace ARCHERY_TIMER.Tests
 
     static class UI
     {
-
         /// <summary>
         /// Runs the message loop until the condition holds; false after the time-out.
         /// </summary>
