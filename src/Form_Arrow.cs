@@ -37,29 +37,25 @@ namespace ARCHERY_TIMER
             this.Close();
         }
 
-        /// <summary>
-        /// Control names do not match the counts: this button shows "3", button3 shows "4", button2
-        /// "5" and button1 "6". Each handler sends its own button's text.
-        /// </summary>
-        private void button_Arrow_4_Click(object sender, EventArgs e)
+        private void button_Arrow_3_Click(object sender, EventArgs e)
         {
             Text_Notyfi("화살", "3");
             this.Close();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void button_Arrow_4_Click(object sender, EventArgs e)
         {
             Text_Notyfi("화살", "4");
             this.Close();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void button_Arrow_5_Click(object sender, EventArgs e)
         {
             Text_Notyfi("화살", "5");
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_Arrow_6_Click(object sender, EventArgs e)
         {
             Text_Notyfi("화살", "6");
             this.Close();
