@@ -58,8 +58,7 @@ namespace ARCHERY_TIMER
 
        private byte[] int_to_byte(int num)
         {
-            byte[] buf = BitConverter.GetBytes(num);
-            return buf;
+            return BitConverter.GetBytes(num);
         }
        
 

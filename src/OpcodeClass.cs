@@ -29,8 +29,7 @@ namespace ARCHERY_TIMER
 
         public byte[] Get_String_to_byte( string str )
         {
-            byte[] b1 = System.Text.Encoding.Default.GetBytes(str);
-            return b1;
+            return System.Text.Encoding.Default.GetBytes(str);
         }
         /// <summary>
         /// Left-pads with spaces until the default-encoding byte length reaches num. A string
@@ -195,8 +194,8 @@ namespace ARCHERY_TIMER
                     int t1 = int.Parse(tmp1, System.Globalization.NumberStyles.HexNumber);
                     int t2 = int.Parse(tmp2, System.Globalization.NumberStyles.HexNumber);
 
-                    StrMsgArray[j] = (byte)Convert.ToByte(t1);
-                    StrMsgArray[++j] = (byte)Convert.ToByte(t2);
+                    StrMsgArray[j] = Convert.ToByte(t1);
+                    StrMsgArray[++j] = Convert.ToByte(t2);
                     }
                          
                 }
@@ -437,9 +436,7 @@ namespace ARCHERY_TIMER
                 tmp_data[10] = Convert.ToByte(charRound[1]);
                 // With four characters the last two are parsed as one number of 0 to 255; "AB12"
                 // gives 12 in byte 11.
-                string strRound = new string(charRound, 2, 2);
-                int nRound = Convert.ToByte(strRound);
-                tmp_data[11] = Convert.ToByte(nRound);
+                tmp_data[11] = Convert.ToByte(new string(charRound, 2, 2));
             }
             else if(charRound.Length == 3)
             {
@@ -570,11 +567,9 @@ namespace ARCHERY_TIMER
 
         private byte Get_BUZERTIME(string str)
         {
-            byte data = 0;
             // Tenths of a second in one byte. Only 0 to 25 fit; 26 gives 260, which is sent as 4.
             // Convert.ToByte throws on non-numeric text or values above 255.
-            data = (byte)(Convert.ToByte(str)*10);
-            return data;
+            return (byte)(Convert.ToByte(str)*10);
         }
 
         /// <summary>
