@@ -265,21 +265,21 @@ namespace ARCHERY_TIMER
                             j++;
                             StrMsgArray[j] = 0x52;
                         }
-                        if (orignal.SelectionColor == Color.Green)
+                        else if (orignal.SelectionColor == Color.Green)
                         {
                             defColor = 0x47;
                             StrMsgArray[j] = 0x47;
                             j++;
                             StrMsgArray[j] = 0x47;
                         }
-                        if (orignal.SelectionColor == Color.Yellow)
+                        else if (orignal.SelectionColor == Color.Yellow)
                         {
                             defColor = 0x59;
                             StrMsgArray[j] = 0x59;
                             j++;
                             StrMsgArray[j] = 0x59;
                         }
-                        if (orignal.SelectionColor != Color.Red && orignal.SelectionColor != Color.Green && orignal.SelectionColor != Color.Yellow)
+                        else
                         {
                             StrMsgArray[j] = defColor;
                             j++;
